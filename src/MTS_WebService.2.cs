@@ -6,11 +6,6 @@ namespace FlexPair.wsMTS {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MTS_WebServiceSoap", Namespace = "https://secure.arkom.co.il/")]
     public partial class MTS_WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
