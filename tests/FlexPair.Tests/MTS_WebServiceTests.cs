@@ -30,31 +30,31 @@ namespace FlexPair.Tests {
         }
         
         [Xunit.Theory]
-        // J1 HOK requests and answers as TXT
+        // HOK requests and answers as TXT
         [Xunit.InlineData("MTS_AshEMV_Put_HokRequestsTXT")]
         [Xunit.InlineData("MTS_AshEMV_Get_HokAnswersTXT")]
         [Xunit.InlineData("MTS_AshEMV_Ack_HokAnswersTXT")]
-        // J2 batch as ZIP
+        // batch as ZIP
         [Xunit.InlineData("MTS_AshEMV_Put_BatchRequestsZipFile")]
         [Xunit.InlineData("MTS_AshEMV_Get_BatchAnswersZipFile")]
         [Xunit.InlineData("MTS_AshEMV_Ack_BatchAnswersZipFile")]
-        // J3 batch as TXT
+        // batch as TXT
         [Xunit.InlineData("MTS_AshEMV_Put_BatchRequestsTXT")]
         [Xunit.InlineData("MTS_AshEMV_Get_BatchAnswersTXT")]
         [Xunit.InlineData("MTS_AshEMV_Ack_BatchAnswersTXT")]
-        // J4 card transaction
+        // card transaction
         [Xunit.InlineData("MTS_CC_Transaction")]
         [Xunit.InlineData("MTS_CC_TransactionRequest")]
-        // J5 INTIN requests
+        // INTIN requests
         [Xunit.InlineData("MTS_PutTransactionRequest_INTIN")]
         [Xunit.InlineData("MTS_PutMultiTransactionRequest_INTIN")]
-        // J6 transaction request and results
+        // transaction request and results
         [Xunit.InlineData("MTS_PutTransactionRequest")]
         [Xunit.InlineData("MTS_GetTransactionResults")]
-        // J7 multi-transaction ZIP
+        // multi-transaction ZIP
         [Xunit.InlineData("MTS_PutMultiTransactionRequestZipFile")]
         [Xunit.InlineData("MTS_GetMultiTransactionResultsZipFile")]
-        // J8 the operations of MTS_WebService.Designer.cs
+        // the operations of MTS_WebService.Designer.cs
         [Xunit.InlineData("_ZG_HST")]
         [Xunit.InlineData("_ZG_ASM")]
         [Xunit.InlineData("_ZG_CTF")]
@@ -89,7 +89,7 @@ namespace FlexPair.Tests {
             Xunit.Assert.Same(userState, e.UserState);
         }
         
-        // J9 a call that fails: no service at the Url
+        // a call that fails: no service at the Url
         [Xunit.Fact]
         public void CallWithoutServiceFails() {
             FlexPair.wsMTS.MTS_WebService service = new FlexPair.wsMTS.MTS_WebService();
